@@ -1,0 +1,11 @@
+using UnityEngine;
+var smoke = new MonoBehaviour();
+var emitter = new ParticleEmitter();
+var flash = new MuzzleFlashController { children = { emitter } };
+flash.MuzzleFlash(true);
+flash.MuzzleFlash(true);
+flash.MuzzleFlash(false);
+var shell = new TimedObjectDestructorDB { detachChildren = true, children = { smoke } };
+shell.Awake();
+Thread.Sleep(2000);
+Console.WriteLine($"emitted {emitter.emitted}; shell destroyed {shell.destroyed}; smoke destroyed {smoke.destroyed}");
