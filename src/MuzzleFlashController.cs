@@ -3,12 +3,12 @@ using UnityEngine;
 [Serializable]
 public class MuzzleFlashController : MonoBehaviour
 {
-    public virtual void MuzzleFlash(bool temp)
+    public virtual void MuzzleFlash(bool primary)
     {
         // Every child gets Activate, even when the slot check below returns early.
         BroadcastMessage("Activate", SendMessageOptions.DontRequireReceiver);
         // Particles burst only when the requested slot matches isPrimary.
-        if (temp != isPrimary)
+        if (primary != isPrimary)
         {
             return;
         }
