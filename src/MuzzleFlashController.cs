@@ -12,8 +12,7 @@ public class MuzzleFlashController : MonoBehaviour
         {
             return;
         }
-        var emitters = new UnityScript.Lang.Array();
-        emitters = GetComponentsInChildren<ParticleEmitter>();
+        UnityScript.Lang.Array emitters = GetComponentsInChildren<ParticleEmitter>();
         for (var i = 0; i < emitters.length; i++)
         {
             var emitter = emitters[i] as ParticleEmitter;
